@@ -2,7 +2,7 @@
 using UnityEngine;
 using UnityEngine.SceneManagement;
 static class Host {
-  static GameObject Ball(string tag) => new GameObject(tag,new Collider(),new Rigidbody(),new VelocityScript());
+  static GameObject Ball(string tag)=>new GameObject(tag,new Collider(),new Rigidbody(),new VelocityScript());
   static void Main() {
     SceneManager.LoadScene("Presidency");
     GameObject[] balls={Ball("Blue"),Ball("Green"),Ball("Red"),Ball("Orange")};
