@@ -23,13 +23,11 @@ public class GameControlScript:MonoBehaviour {
   }
   void OnGUI() {
     if(isGameOver) {
-      Rect boxRect=new Rect(Screen.width/2-100,Screen.height/2-50,200,75);
       // OnGUI can run several times per frame, so this box and button are redrawn every pass while
       // the game is over.
-      GUI.Box(boxRect,"Your Presidency is OVER "+"\nYour time was "+elapsedTime);
+      GUI.Box(new Rect(Screen.width/2-100,Screen.height/2-50,200,75),"Your Presidency is OVER "+"\nYour time was "+elapsedTime);
       Song.Stop();
-      Rect buttonRect=new Rect(Screen.width/2-70,Screen.height/2,140,30);
-      if(GUI.Button(buttonRect,"Run Again?")) {
+      if(GUI.Button(new Rect(Screen.width/2-70,Screen.height/2,140,30),"Run Again?")) {
         // Reloading the active scene resets the timer and balls.
         SceneManager.LoadScene(SceneManager.GetActiveScene().name);
       }

@@ -2,9 +2,8 @@ using UnityEngine;
 public class VelocityScript:MonoBehaviour {
   public float startSpeed=50;
   private void Start() {
-    Rigidbody rb=GetComponent<Rigidbody>();
     // Equal X and Z components send the ball diagonally at about 1.41 times startSpeed, about 70.7
     // for 50.
-    rb.velocity=new Vector3(startSpeed,0,startSpeed);
+    GetComponent<Rigidbody>().velocity=new Vector3(startSpeed,0,startSpeed);
   }
 }
