@@ -25,7 +25,7 @@ public class GameControlScript:MonoBehaviour {
     if(isGameOver) {
       // OnGUI can run several times per frame, so this box and button are redrawn every pass while
       // the game is over.
-      GUI.Box(new Rect(Screen.width/2-100,Screen.height/2-50,200,75),"Your Presidency is OVER "+"\nYour time was "+elapsedTime);
+      GUI.Box(new Rect(Screen.width/2-100,Screen.height/2-50,200,75),"Your Presidency is OVER \nYour time was "+elapsedTime);
       Song.Stop();
       if(GUI.Button(new Rect(Screen.width/2-70,Screen.height/2,140,30),"Run Again?")) {
         // Reloading the active scene resets the timer and balls.
